@@ -1,0 +1,20 @@
+using UnityEngine;
+
+/// <summary>
+/// Shifts the level panel by a fraction of how far the logical screen height falls short of 1400.
+/// </summary>
+public class HeroNewLevelAligner : MonoBehaviour
+{
+    private void OnEnable()
+    {
+        int height = (int)((float)Screen.height / PanelManager.Instance.Scale);
+        int b = Mathf.Clamp(1400 - height, 0, 1400);
+        // Example: height 1024 gives b 376 and y = round(376 × -0.18) = -68. Heights of 1400 or
+        // more give 0.
+        this.newHeroLevelPanel.transform.localPosition = new Vector3(this.newHeroLevelPanel.transform.localPosition.x, (float)Mathf.RoundToInt((float)b * this.targetAlignment), this.newHeroLevelPanel.transform.localPosition.z);
+    }
+
+    public Transform newHeroLevelPanel;
+
+    public float targetAlignment = -0.18f;
+}

@@ -1,0 +1,53 @@
+using UnityEngine;
+
+/// <summary>
+/// Shrinks the image and shifts it left depending on screen aspect.
+/// </summary>
+public class UnitFullscreemImageAligner : MonoBehaviour
+{
+    private UIWidget _widget;
+
+    public UIWidget Widget
+    {
+        get
+        {
+            UIWidget widget = this._widget;
+            UIWidget result;
+            // Cached after the first lookup.
+            this._widget = (result = (widget ?? base.GetComponent<UIWidget>()));
+            return result;
+        }
+    }
+
+    [ContextMenu("Update position")]
+    private void OnEnable()
+    {
+        float num = (float)Screen.width / (float)Screen.height;
+        float num2 = 0.75f;
+        float num3 = 0.5625f;
+        // num4 is 0 at 3:4 and 1 at 9:16. Shrink is 122 at 3:4 and 0 at 9:16. Wider screens give
+        // more than 122.
+        float num4 = (num - num2) / (num3 - num2);
+        float num5 = (1f - num4) * 122f;
+        float aspectRatio = this.Widget.aspectRatio;
+        this.Widget.height -= (int)num5;
+        // Width is reduced in proportion, keeping the widget's aspect ratio.
+        this.Widget.width -= Mathf.RoundToInt(num5 * aspectRatio);
+        // Left shift is num4 × 54, never negative. At 9:16 it is 54.
+        base.transform.localPosition = new Vector3(base.transform.localPosition.x - Mathf.Clamp(Mathf.RoundToInt(num4 * 54f), 0, int.MaxValue), base.transform.localPosition.y, base.transform.localPosition.z);
+    }
+
+    private const float BaseWidth = 768f;
+
+    private const float BaseHeight = 1024f;
+
+    private const float MaxHeight = 1920f;
+
+    private const float MaxWidth = 1080f;
+
+    private const float BaseImageHeight = 828f;
+
+    private const float MaxImageHeight = 950f;
+
+    private const float XMaxOffset = 54f;
+}
