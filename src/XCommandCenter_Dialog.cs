@@ -1,6 +1,4 @@
 using SimpleJson;
- using Language = CodeControl.MMORPG.Language;
- using Debug = CodeControl.MMORPG.Debug;
 
 
 /// <summary>
