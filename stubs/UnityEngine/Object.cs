@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (UnityEngine.Object): not the engine, only what lets the scripts run.
+// Stand-in for the Unity engine (UnityEngine.Object and the plain engine types): not the engine, only what lets the scripts run.
 namespace UnityEngine
 {
     /// <summary>
@@ -10,5 +10,26 @@ namespace UnityEngine
         {
             return obj != null;
         }
+    }
+
+    /// <summary>
+    /// An image asset; holds no pixels here.
+    /// </summary>
+    public class Texture : Object
+    {
+    }
+
+    /// <summary>
+    /// Handle of a running coroutine.
+    /// </summary>
+    public class Coroutine
+    {
+    }
+
+    /// <summary>
+    /// Handle of a level load that was asked for.
+    /// </summary>
+    public class AsyncOperation
+    {
     }
 }

@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The particle delayer job: emit for the duration, pause for the delay, repeat.
+/// </summary>
+public class ParticleSystemDelayerTests : SceneTest
+{
+    private static List<bool> Emission(ParticleSystemDelayer delayer, int frames)
+    {
+        ParticleSystem system = delayer.GetComponent<ParticleSystem>();
+        List<bool> emission = new List<bool>();
+        for (int i = 0; i < frames; i++)
+        {
+            Engine.Frame(1f);
+            emission.Add(system.enableEmission);
+        }
+        return emission;
+    }
+
+    [Fact]
+    public void EmitsForTheDurationThenPausesForTheDelay()
+    {
+        GameObject gameObject = new GameObject("Particles");
+        gameObject.AddComponent<ParticleSystem>().duration = 2f;
+        ParticleSystemDelayer delayer = gameObject.AddComponent<ParticleSystemDelayer>();
+        delayer.delayTime = 3f;
+
+        Assert.Equal(new[] { true, true, true, false, false, false, true }, ParticleSystemDelayerTests.Emission(delayer, 7));
+    }
+
+    [Fact]
+    public void RandomDelayIsDrawnBetweenMinAndMaxInsteadOfTheFixedDelay()
+    {
+        GameObject gameObject = new GameObject("Particles");
+        gameObject.AddComponent<ParticleSystem>().duration = 1f;
+        ParticleSystemDelayer delayer = gameObject.AddComponent<ParticleSystemDelayer>();
+        delayer.delayTime = 100f;
+        delayer.useRandomDelay = true;
+        delayer.minRandomTime = 1f;
+        delayer.maxRandomTime = 1f;
+
+        Assert.Equal(new[] { true, true, false, true, true, false, true }, ParticleSystemDelayerTests.Emission(delayer, 7));
+    }
+}
