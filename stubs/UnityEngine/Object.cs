@@ -20,6 +20,13 @@ namespace UnityEngine
     }
 
     /// <summary>
+    /// A 2D image asset; holds no pixels here.
+    /// </summary>
+    public class Sprite : Object
+    {
+    }
+
+    /// <summary>
     /// Handle of a running coroutine.
     /// </summary>
     public class Coroutine
