@@ -7,6 +7,13 @@ using Xunit;
 /// </summary>
 public class ParticleSystemDelayerTests : SceneTest
 {
+    private static ParticleSystemDelayer NewDelayer(float duration)
+    {
+        GameObject gameObject = new GameObject("Particles");
+        gameObject.AddComponent<ParticleSystem>().duration = duration;
+        return gameObject.AddComponent<ParticleSystemDelayer>();
+    }
+
     private static List<bool> Emission(ParticleSystemDelayer delayer, int frames)
     {
         ParticleSystem system = delayer.GetComponent<ParticleSystem>();
@@ -22,9 +29,7 @@ public class ParticleSystemDelayerTests : SceneTest
     [Fact]
     public void EmitsForTheDurationThenPausesForTheDelay()
     {
-        GameObject gameObject = new GameObject("Particles");
-        gameObject.AddComponent<ParticleSystem>().duration = 2f;
-        ParticleSystemDelayer delayer = gameObject.AddComponent<ParticleSystemDelayer>();
+        ParticleSystemDelayer delayer = ParticleSystemDelayerTests.NewDelayer(2f);
         delayer.delayTime = 3f;
 
         Assert.Equal(new[] { true, true, true, false, false, false, true }, ParticleSystemDelayerTests.Emission(delayer, 7));
@@ -33,9 +38,7 @@ public class ParticleSystemDelayerTests : SceneTest
     [Fact]
     public void RandomDelayIsDrawnBetweenMinAndMaxInsteadOfTheFixedDelay()
     {
-        GameObject gameObject = new GameObject("Particles");
-        gameObject.AddComponent<ParticleSystem>().duration = 1f;
-        ParticleSystemDelayer delayer = gameObject.AddComponent<ParticleSystemDelayer>();
+        ParticleSystemDelayer delayer = ParticleSystemDelayerTests.NewDelayer(1f);
         delayer.delayTime = 100f;
         delayer.useRandomDelay = true;
         delayer.minRandomTime = 1f;
