@@ -6,11 +6,11 @@ using UnityEngine;
 [RequireComponent(typeof(UIWidget))]
 public class MeshScroller : MonoBehaviour
 {
-    private void OnEnable()
+    private void Awake()
     {
         this._widget = base.GetComponent<UIWidget>();
-        // Recaptured on every enable. Enabling while already offset takes the shifted position as
-        // the new base. Z is dropped here.
+        // Captured once, so enabling again while offset keeps the unscrolled position as the base.
+        // Z is dropped here.
         this._basePosition = base.transform.localPosition;
     }
 

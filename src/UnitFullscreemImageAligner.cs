@@ -22,6 +22,17 @@ public class UnitFullscreemImageAligner : MonoBehaviour
     [ContextMenu("Update position")]
     private void OnEnable()
     {
+        if (!this._laidOut)
+        {
+            this._laidOut = true;
+            this._layoutHeight = this.Widget.height;
+            this._layoutWidth = this.Widget.width;
+            this._layoutPosition = base.transform.localPosition;
+        }
+        // Each run adjusts the size and position as laid out, not the result of the last run.
+        this.Widget.height = this._layoutHeight;
+        this.Widget.width = this._layoutWidth;
+        base.transform.localPosition = this._layoutPosition;
         float num = (float)Screen.width / (float)Screen.height;
         float num2 = 0.75f;
         float num3 = 0.5625f;
@@ -36,6 +47,14 @@ public class UnitFullscreemImageAligner : MonoBehaviour
         // Left shift is num4 × 54, never negative. At 9:16 it is 54.
         base.transform.localPosition = new Vector3(base.transform.localPosition.x - Mathf.Clamp(Mathf.RoundToInt(num4 * 54f), 0, int.MaxValue), base.transform.localPosition.y, base.transform.localPosition.z);
     }
+
+    private bool _laidOut;
+
+    private int _layoutHeight;
+
+    private int _layoutWidth;
+
+    private Vector3 _layoutPosition;
 
     private const float BaseWidth = 768f;
 

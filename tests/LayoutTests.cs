@@ -28,6 +28,12 @@ public class LayoutTests : SceneTest
         Assert.Equal(748, widget.height);
         Assert.Equal(374, widget.width);
         Assert.Equal(new Vector3(69f, 10f, 1f), widget.transform.localPosition);
+
+        widget.gameObject.SetActive(false);
+        widget.gameObject.SetActive(true);
+        Assert.Equal(748, widget.height);
+        Assert.Equal(374, widget.width);
+        Assert.Equal(new Vector3(69f, 10f, 1f), widget.transform.localPosition);
     }
 
     [Fact]
@@ -97,6 +103,12 @@ public class LayoutTests : SceneTest
         Engine.Frame(0.1f);
 
         Assert.Equal(new Vector3(13f, 24f, 0f), mesh.transform.localPosition);
+
+        mesh.SetActive(false);
+        mesh.SetActive(true);
+        panel.scrollPosition = new Vector2(5f, 6f);
+        Engine.Frame(0.1f);
+        Assert.Equal(new Vector3(15f, 26f, 0f), mesh.transform.localPosition);
     }
 
     [Fact]
