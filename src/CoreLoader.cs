@@ -9,10 +9,10 @@ public class CoreLoader : MonoBehaviour
 {
     private void Awake()
     {
-        GameObject gameObject = GameObject.FindGameObjectWithTag("GuiHelpCamera");
-        if (gameObject)
+        GameObject helpCamera = GameObject.FindGameObjectWithTag("GuiHelpCamera");
+        if (helpCamera)
         {
-            gameObject.SetActive(false);
+            helpCamera.SetActive(false);
         }
     }
 
@@ -20,8 +20,8 @@ public class CoreLoader : MonoBehaviour
     {
         // An existing Core-tagged object means Main is already loaded, so it is not added a second
         // time.
-        GameObject gameObject = GameObject.FindGameObjectWithTag("Core");
-        if (gameObject)
+        GameObject core = GameObject.FindGameObjectWithTag("Core");
+        if (core)
         {
             return;
         }

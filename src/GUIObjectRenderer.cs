@@ -22,21 +22,21 @@ public class GUIObjectRenderer : MonoBehaviour
             return;
         }
         GUIObjectRenderer._activeType = type;
-        bool flag = false;
+        bool anyShown = false;
         for (int i = 0; i < GUIObjectRenderer._instance._objects.Length; i++)
         {
-            GUIObjectRenderer.GUIObject guiobject = GUIObjectRenderer._instance._objects[i];
-            if (!(guiobject.Object == null))
+            GUIObjectRenderer.GUIObject guiObject = GUIObjectRenderer._instance._objects[i];
+            if (guiObject.Object != null)
             {
                 // Entries with a null Object are skipped. The camera stays on only if at least one
                 // entry matched, so ShowObject(None) turns it off unless an entry has Type None.
-                flag |= (guiobject.Type == GUIObjectRenderer._activeType);
-                guiobject.Object.SetActive(guiobject.Type == GUIObjectRenderer._activeType);
+                anyShown |= (guiObject.Type == GUIObjectRenderer._activeType);
+                guiObject.Object.SetActive(guiObject.Type == GUIObjectRenderer._activeType);
             }
         }
         if (GUIObjectRenderer._camera)
         {
-            GUIObjectRenderer._camera.gameObject.SetActive(flag);
+            GUIObjectRenderer._camera.gameObject.SetActive(anyShown);
         }
     }
 

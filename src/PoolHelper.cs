@@ -81,10 +81,10 @@ public class PoolHelper<T> where T : class
         }
         while (this._mainPool.Count > 0)
         {
-            T obj2 = this._mainPool.Dequeue();
+            T obj = this._mainPool.Dequeue();
             if (this._onDestroy != null)
             {
-                this._onDestroy(obj2);
+                this._onDestroy(obj);
             }
         }
     }
@@ -98,12 +98,12 @@ public class PoolHelper<T> where T : class
         // Creates at most min(count, _poolSize) objects.
         for (int i = 0; i < count && i < this._poolSize; i++)
         {
-            T t = this._onCreate();
+            T obj = this._onCreate();
             if (this._onPush != null)
             {
-                this._onPush(t);
+                this._onPush(obj);
             }
-            this._mainPool.Enqueue(t);
+            this._mainPool.Enqueue(obj);
         }
     }
 
@@ -124,10 +124,10 @@ public class PoolHelper<T> where T : class
             }
             else
             {
-                T obj2 = this._tempPool.Dequeue();
+                T obj = this._tempPool.Dequeue();
                 if (this._onDestroy != null)
                 {
-                    this._onDestroy(obj2);
+                    this._onDestroy(obj);
                 }
             }
         }
