@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 /// <summary>
@@ -10,15 +9,15 @@ public class HeroSkinAligner : Ngui2DSpriteBinding
     {
         base.SetSprite();
         // Deferred through Helper.Wait1Frame.
-        Helper.Wait1Frame(new Action(this.ChangeHeroPosition), null);
+        Helper.Wait1Frame(this.ChangeHeroPosition, null);
     }
 
     private void ChangeHeroPosition()
     {
         // Example: width 400 gives x = 200 × 0.10745 ≈ 21.49. The wait animation uses the opposite
         // sign. Odd widths truncate when halved.
-        this.HeroImageTransform.transform.localPosition = new Vector3((float)(base.Widget.width / 2) * this.centerOffset, this.HeroImageTransform.transform.localPosition.y, this.HeroImageTransform.transform.localPosition.z);
-        base.WaitAnimationPosition = new Vector2((float)(-(base.Widget.width / 2)) * this.centerOffset, 0f);
+        this.HeroImageTransform.transform.localPosition = new Vector3((base.Widget.width / 2) * this.centerOffset, this.HeroImageTransform.transform.localPosition.y, this.HeroImageTransform.transform.localPosition.z);
+        base.WaitAnimationPosition = new Vector2(-(base.Widget.width / 2) * this.centerOffset, 0f);
         base.StopWaitAnimation();
         base.StartWaitAnimation();
     }

@@ -28,7 +28,7 @@ public class MeshScroller : MonoBehaviour
         if (this._currentPanel.scrollPositionChanged)
         {
             // The Vector2 result becomes a Vector3 with z set to 0.
-            base.transform.localPosition = (Vector2)(this._basePosition + this._currentPanel.scrollPosition);
+            base.transform.localPosition = this._basePosition + this._currentPanel.scrollPosition;
         }
     }
 

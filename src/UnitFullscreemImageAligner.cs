@@ -11,11 +11,8 @@ public class UnitFullscreemImageAligner : MonoBehaviour
     {
         get
         {
-            UIWidget widget = this._widget;
-            UIWidget result;
             // Cached after the first lookup.
-            this._widget = (result = (widget ?? base.GetComponent<UIWidget>()));
-            return result;
+            return this._widget ?? (this._widget = base.GetComponent<UIWidget>());
         }
     }
 
@@ -33,19 +30,19 @@ public class UnitFullscreemImageAligner : MonoBehaviour
         this.Widget.height = this._layoutHeight;
         this.Widget.width = this._layoutWidth;
         base.transform.localPosition = this._layoutPosition;
-        float num = (float)Screen.width / (float)Screen.height;
-        float num2 = 0.75f;
-        float num3 = 0.5625f;
-        // num4 is 0 at 3:4 and 1 at 9:16. Shrink is 122 at 3:4 and 0 at 9:16. Wider screens give
-        // more than 122.
-        float num4 = (num - num2) / (num3 - num2);
-        float num5 = (1f - num4) * 122f;
+        float aspect = (float)Screen.width / Screen.height;
+        float baseAspect = UnitFullscreemImageAligner.BaseWidth / UnitFullscreemImageAligner.BaseHeight;
+        float maxAspect = UnitFullscreemImageAligner.MaxWidth / UnitFullscreemImageAligner.MaxHeight;
+        // tallness is 0 at 3:4 and 1 at 9:16. Shrink is 122 at 3:4 and 0 at 9:16. Wider screens
+        // give more than 122.
+        float tallness = (aspect - baseAspect) / (maxAspect - baseAspect);
+        float shrink = (1f - tallness) * (UnitFullscreemImageAligner.MaxImageHeight - UnitFullscreemImageAligner.BaseImageHeight);
         float aspectRatio = this.Widget.aspectRatio;
-        this.Widget.height -= (int)num5;
+        this.Widget.height -= (int)shrink;
         // Width is reduced in proportion, keeping the widget's aspect ratio.
-        this.Widget.width -= Mathf.RoundToInt(num5 * aspectRatio);
-        // Left shift is num4 × 54, never negative. At 9:16 it is 54.
-        base.transform.localPosition = new Vector3(base.transform.localPosition.x - Mathf.Clamp(Mathf.RoundToInt(num4 * 54f), 0, int.MaxValue), base.transform.localPosition.y, base.transform.localPosition.z);
+        this.Widget.width -= Mathf.RoundToInt(shrink * aspectRatio);
+        // Left shift is tallness × 54, never negative. At 9:16 it is 54.
+        base.transform.localPosition = new Vector3(base.transform.localPosition.x - Mathf.Clamp(Mathf.RoundToInt(tallness * UnitFullscreemImageAligner.XMaxOffset), 0, int.MaxValue), base.transform.localPosition.y, base.transform.localPosition.z);
     }
 
     private bool _laidOut;
