@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The boot job: CoreLoader hides the help camera and asks for Main one frame after Start.
+/// Boot: CoreLoader hides the help camera and asks for Main one frame after Start.
 /// </summary>
 public class CoreLoaderTests : SceneTest
 {

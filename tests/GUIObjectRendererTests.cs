@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The preview renderer job: one preview object active, its camera on only while one is shown.
+/// The preview renderer: one preview object active, its camera on only while one is shown.
 /// </summary>
 public class GUIObjectRendererTests : SceneTest
 {

@@ -1,7 +1,7 @@
 using Xunit;
 
 /// <summary>
-/// The localisation job: Language.initialize parses a table and every group reads its phrases from it.
+/// Localisation: Language.initialize parses a table and every group reads its phrases from it.
 /// </summary>
 public class LanguageTests
 {

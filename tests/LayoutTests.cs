@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The layout jobs: the three aligners, placed by the screen's size, and the mesh scroller.
+/// Layout: the three aligners, placed by the screen's size, and the mesh scroller.
 /// </summary>
 public class LayoutTests : SceneTest
 {

@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The particle delayer job: emit for the duration, pause for the delay, repeat.
+/// The particle delayer: it emits for the duration, pauses for the delay, and repeats.
 /// </summary>
 public class ParticleSystemDelayerTests : SceneTest
 {

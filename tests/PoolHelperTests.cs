@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The object pool job, with its pushes deferred one frame through Core's coroutine.
+/// The object pool, with its pushes deferred one frame through Core's coroutine.
 /// </summary>
 public class PoolHelperTests : SceneTest
 {

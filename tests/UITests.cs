@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The UI jobs: the craft effect, the hero skin, the new level icons and the rarity colours.
+/// The UI scripts: the craft effect, the hero skin, the new level icons and the rarity colours.
 /// </summary>
 public class UITests : SceneTest
 {
