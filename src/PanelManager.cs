@@ -9,7 +9,7 @@ public class PanelManager : MonoBehaviour
 
     public float Scale
     {
-        get { return (float)Screen.width / 768f; }
+        get { return Screen.width / 768f; }
     }
 
     private void Awake()
